@@ -1,0 +1,92 @@
+using System;
+using System.ComponentModel;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace DI5_FileNameCheck
+{
+	public class DI5_FileNameCheck : IDisposable
+	{
+		private string msFileName;
+		private string msLanguageCode;
+		private string msLanguageName;
+		
+		[Description("Takes the input filename to be validated as string"), DefaultValue(false), Category("Appearance"), Localizable(true)]
+		public string FileName {
+			set
+			{
+				msFileName = value;
+			}
+		}
+		
+		[Description("Returns the language code extracted from the given filename.")]
+		public string LanguageCode {
+			get
+			{
+				return msLanguageCode;
+			}
+		}
+		
+		[Description("Returns the language name extracted from the given filename.")]
+		public string LanguageName {
+			get
+			{
+				return msLanguageName;
+			}
+		}
+		
+		[Description("Returns the response after validation indicating whether filename is valid or not.")]
+		public bool IsFileNameValid {
+			get
+			{
+				return CheckFileName();
+			}
+		}
+		
+		public DI5_FileNameCheck() : base()
+		{
+		}
+		
+		public DI5_FileNameCheck(string sFileName) : base()
+		{
+			msFileName = sFileName;
+		}
+		
+		/// <summary>
+		/// On failure, code and name keep their earlier values.
+		/// </summary>
+		private bool CheckFileName()
+		{
+			bool isCheckFileName = false;
+			string[] aVAO = null;
+			// Prefix test ignores case ("di_" passes), but the Replace below is case-sensitive, so
+			// a lower-case prefix is left in the name and the language name.
+			if (! Information.IsNothing(msFileName) && msFileName.Length > 0 && Operators.CompareString(Strings.Left(msFileName, 3).ToUpper(), "DI_".ToUpper(), false) == 0) {
+				// Overwrites msFileName, so reading IsFileNameValid twice strips "DI_" again from
+				// the already stripped name.
+				msFileName = Strings.Replace(msFileName, "DI_", "", 1, - 1, CompareMethod.Binary);
+				aVAO = Strings.Split(msFileName, " ", - 1, CompareMethod.Binary);
+				// Only the first two space-separated parts count; a multi-word language name never
+				// validates.
+				if (aVAO.Length >= 2 && Operators.CompareString(Strings.Left(aVAO[1], 1), "[", false) == 0 && aVAO[1].IndexOf("]") > - 1) {
+					// "DI_English [en]" gives code "en": text between the leading "[" and the
+					// first "]".
+					msLanguageCode = aVAO[1].Substring(1, aVAO[1].IndexOf("]") - 1);
+					msLanguageName = aVAO[0];
+					isCheckFileName = true;
+				}
+			}
+			
+			return isCheckFileName;
+		}
+		
+		#region " IDisposable Support "
+		public void Dispose()
+		{
+			msFileName = null;
+			msLanguageCode = null;
+			msLanguageName = null;
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,12 @@
+using System.Runtime.CompilerServices;
+
+namespace DI5_FileNameCheck.My
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "8.0.0.0"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+	internal class MyApplication : Microsoft.VisualBasic.ApplicationServices.ApplicationBase
+	{
+		public MyApplication()
+		{
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using System.Runtime.CompilerServices;
+
+namespace DI5_FileNameCheck.My
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "8.0.0.0"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+	internal class MyComputer : Microsoft.VisualBasic.Devices.Computer
+	{
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), System.Diagnostics.DebuggerHidden()]
+		public MyComputer()
+		{
+		}
+	}
+}
