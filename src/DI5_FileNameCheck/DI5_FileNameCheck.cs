@@ -59,13 +59,10 @@ namespace DI5_FileNameCheck
 		{
 			bool isCheckFileName = false;
 			string[] aVAO = null;
-			// Prefix test ignores case ("di_" passes), but the Replace below is case-sensitive, so
-			// a lower-case prefix is left in the name and the language name.
+			string sFileName = null;
 			if (! Information.IsNothing(msFileName) && msFileName.Length > 0 && Operators.CompareString(Strings.Left(msFileName, 3).ToUpper(), "DI_".ToUpper(), false) == 0) {
-				// Overwrites msFileName, so reading IsFileNameValid twice strips "DI_" again from
-				// the already stripped name.
-				msFileName = Strings.Replace(msFileName, "DI_", "", 1, - 1, CompareMethod.Binary);
-				aVAO = Strings.Split(msFileName, " ", - 1, CompareMethod.Binary);
+				sFileName = Strings.Replace(msFileName, "DI_", "", 1, - 1, CompareMethod.Text);
+				aVAO = Strings.Split(sFileName, " ", - 1, CompareMethod.Binary);
 				// Only the first two space-separated parts count; a multi-word language name never
 				// validates.
 				if (aVAO.Length >= 2 && Operators.CompareString(Strings.Left(aVAO[1], 1), "[", false) == 0 && aVAO[1].IndexOf("]") > - 1) {
