@@ -60,16 +60,17 @@ namespace DI5_FileNameCheck
 			bool isCheckFileName = false;
 			string[] aVAO = null;
 			string sFileName = null;
+			int iCode = 0;
 			if (! Information.IsNothing(msFileName) && msFileName.Length > 0 && Operators.CompareString(Strings.Left(msFileName, 3).ToUpper(), "DI_".ToUpper(), false) == 0) {
 				sFileName = Strings.Replace(msFileName, "DI_", "", 1, - 1, CompareMethod.Text);
 				aVAO = Strings.Split(sFileName, " ", - 1, CompareMethod.Binary);
-				// Only the first two space-separated parts count; a multi-word language name never
-				// validates.
-				if (aVAO.Length >= 2 && Operators.CompareString(Strings.Left(aVAO[1], 1), "[", false) == 0 && aVAO[1].IndexOf("]") > - 1) {
+				// The code is in the first part, after the first, that starts with "["; the parts before it are the name.
+				iCode = Array.FindIndex(aVAO, 1, sPart => Operators.CompareString(Strings.Left(sPart, 1), "[", false) == 0);
+				if (iCode > 0 && aVAO[iCode].IndexOf("]") > - 1) {
 					// "DI_English [en]" gives code "en": text between the leading "[" and the
 					// first "]".
-					msLanguageCode = aVAO[1].Substring(1, aVAO[1].IndexOf("]") - 1);
-					msLanguageName = aVAO[0];
+					msLanguageCode = aVAO[iCode].Substring(1, aVAO[iCode].IndexOf("]") - 1);
+					msLanguageName = String.Join(" ", aVAO, 0, iCode);
 					isCheckFileName = true;
 				}
 			}
