@@ -58,19 +58,19 @@ namespace DI5_FileNameCheck
 		private bool CheckFileName()
 		{
 			bool isCheckFileName = false;
-			string[] aVAO = null;
+			string[] aParts = null;
 			string sFileName = null;
 			int iCode = 0;
 			if (! Information.IsNothing(msFileName) && msFileName.Length > 0 && Operators.CompareString(Strings.Left(msFileName, 3).ToUpper(), "DI_".ToUpper(), false) == 0) {
 				sFileName = Strings.Replace(msFileName, "DI_", "", 1, - 1, CompareMethod.Text);
-				aVAO = Strings.Split(sFileName, " ", - 1, CompareMethod.Binary);
+				aParts = Strings.Split(sFileName, " ", - 1, CompareMethod.Binary);
 				// The code is in the first part, after the first, that starts with "["; the parts before it are the name.
-				iCode = Array.FindIndex(aVAO, 1, sPart => Operators.CompareString(Strings.Left(sPart, 1), "[", false) == 0);
-				if (iCode > 0 && aVAO[iCode].IndexOf("]") > - 1) {
+				iCode = Array.FindIndex(aParts, 1, sPart => Operators.CompareString(Strings.Left(sPart, 1), "[", false) == 0);
+				if (iCode > 0 && aParts[iCode].IndexOf("]") > - 1) {
 					// "DI_English [en]" gives code "en": text between the leading "[" and the
 					// first "]".
-					msLanguageCode = aVAO[iCode].Substring(1, aVAO[iCode].IndexOf("]") - 1);
-					msLanguageName = String.Join(" ", aVAO, 0, iCode);
+					msLanguageCode = aParts[iCode].Substring(1, aParts[iCode].IndexOf("]") - 1);
+					msLanguageName = String.Join(" ", aParts, 0, iCode);
 					isCheckFileName = true;
 				}
 			}
