@@ -57,7 +57,7 @@ namespace DI5_FileNameCheck
 		/// </summary>
 		private bool CheckFileName()
 		{
-			bool isCheckFileName = false;
+			bool isValid = false;
 			string[] aParts = null;
 			string sFileName = null;
 			int iCode = 0;
@@ -71,11 +71,11 @@ namespace DI5_FileNameCheck
 					// first "]".
 					msLanguageCode = aParts[iCode].Substring(1, aParts[iCode].IndexOf("]") - 1);
 					msLanguageName = String.Join(" ", aParts, 0, iCode);
-					isCheckFileName = true;
+					isValid = true;
 				}
 			}
 			
-			return isCheckFileName;
+			return isValid;
 		}
 		
 		#region " IDisposable Support "
